@@ -15,6 +15,15 @@ public class VerificationTests
     }
 
     [Fact]
+    public void RuleReadsTheNoChangeTimeRangeAndTheThreeStandardFlags()
+    {
+        var rule = JsonSerializer.Deserialize<VerificationRequest>(
+            """{"Routing":{"Rule":{"SpecialNoShow":"22:00-07:00","StandardFlag":2}}}""").Routing.Rule;
+        Assert.Equal("22:00-07:00", rule.SpecialNoShow);
+        Assert.Equal(2, rule.StandardFlag);
+    }
+
+    [Fact]
     public void SessionIdIsANewGuidUnlessTheJsonHoldsOne()
     {
         var first = new VerificationResponse();

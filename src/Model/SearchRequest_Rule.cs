@@ -69,7 +69,7 @@ public class SearchRequest_Rule
     /// <summary>
     /// 不可改签时间段，如：22:00-07:00
     /// </summary>
-    public int SpecialNoShow { get; set; }
+    public string SpecialNoShow { get; set; }
 
     /// <summary>
     /// 	其他收费, 如：签转  禁止 改期  禁止"起飞前X小时，改期费用增加XXX"
@@ -87,6 +87,6 @@ public class SearchRequest_Rule
     /// <summary>
     /// (1：380退改签；2：标准型退改签；0：非标准型退改签【默认】)
     /// </summary>
-    public bool? StandardFlag { get; set; }
+    public int? StandardFlag { get; set; }
 
 }
