@@ -13,7 +13,7 @@ public class BaseResponse
     /// </summary>
     public BaseResponse()
     {
-        Status = 0;
+        Status = (int)CustomQuavilinResponseStatus.Success;
         Msg = "success";
     }
 
