@@ -15,7 +15,7 @@ public class VerificationTests
     }
 
     [Fact]
-    public void RuleReadsTheNoChangeTimeRangeAndTheThreeStandardFlags()
+    public void RuleReadsTheNoChangeTimeRangeAndANumericStandardFlag()
     {
         var rule = JsonSerializer.Deserialize<VerificationRequest>(
             """{"Routing":{"Rule":{"SpecialNoShow":"22:00-07:00","StandardFlag":2}}}""").Routing.Rule;
